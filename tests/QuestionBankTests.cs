@@ -1,0 +1,51 @@
+using UnityEngine;
+using Xunit;
+
+// One class, so that no two tests wake a bank at once and race on its static instance.
+public class QuestionBankTests
+{
+    [Fact]
+    public void EnglishBankWakesAndServesItsTable()
+    {
+        QuestionAndAnswers bank = new GameObject().AddComponent<QuestionAndAnswers>();
+
+        Assert.Same(bank, QuestionAndAnswers.instance);
+        Assert.Equal("which of these Hindi idioms(kahavat) means to defame someone ?", bank.questionArray[4, 0]);
+        Assert.Equal("Kakori Conspiracy", bank.questionArray[1524, 5]);
+    }
+
+    [Fact]
+    public void HindiBankWakesAndServesItsTable()
+    {
+        QuestionAndAnswers1 bank = new GameObject().AddComponent<QuestionAndAnswers1>();
+
+        Assert.Same(bank, QuestionAndAnswers1.instance);
+        Assert.Equal("मीत्रों", bank.questionArray[1, 1]);
+        Assert.Equal("बी डी सी ए", bank.questionArray[1524, 5]);
+    }
+
+    [Fact]
+    public void EveryWrittenRowOfBothBanksAnswersWithOneOfItsChoices()
+    {
+        GameObject gameObject = new GameObject();
+        string[][,] banks =
+        {
+            gameObject.AddComponent<QuestionAndAnswers>().questionArray,
+            gameObject.AddComponent<QuestionAndAnswers1>().questionArray,
+        };
+
+        foreach (string[,] questionArray in banks)
+        {
+            for (int block = 0; block < 16; block++)
+            {
+                for (int slot = 1; slot <= 24; slot++)
+                {
+                    int row = block * 100 + slot;
+                    string answer = questionArray[row, 5];
+                    Assert.True(answer != null && (answer == questionArray[row, 1] || answer == questionArray[row, 2]
+                        || answer == questionArray[row, 3] || answer == questionArray[row, 4]), $"row {row}: {answer}");
+                }
+            }
+        }
+    }
+}
