@@ -12,6 +12,15 @@ public class QuestionBankTests
         Assert.Same(bank, QuestionAndAnswers.instance);
         Assert.Equal("which of these Hindi idioms(kahavat) means to defame someone ?", bank.questionArray[4, 0]);
         Assert.Equal("Kakori Conspiracy", bank.questionArray[1524, 5]);
+
+        // Rows whose choices, question or stored answer did not fit one another.
+        Assert.Equal("Bhutan", bank.questionArray[818, 5]);
+        Assert.Equal("Debavratt", bank.questionArray[1205, 5]);
+        Assert.EndsWith("?", bank.questionArray[1322, 0]);
+        Assert.Equal("Bind", bank.questionArray[1401, 5]);
+        Assert.Equal("Himalaya", bank.questionArray[1408, 5]);
+        Assert.Equal("BADC", bank.questionArray[1409, 5]);
+        Assert.Equal("Influenza", bank.questionArray[1503, 5]);
     }
 
     [Fact]
