@@ -84,11 +84,11 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray[8, 5] = "Virendra Sehwag";
 		questionArray[8, 6] = "Correct Answer.";
 		questionArray[9, 0] = "Arrange the items that appear in these songs titles, as they are worn from top to bottom. A. Bole Choodiyan B. Bindiya Chamkegi C. Tirchi Topi Waale D.  Jhanjhariya Uski Chhanak Gayi?";
-		questionArray[9, 1] = "CABD";
+		questionArray[9, 1] = "CBAD";
 		questionArray[9, 2] = "ABCD";
 		questionArray[9, 3] = "BCAD";
 		questionArray[9, 4] = "CDBA";
-		questionArray[9, 5] = "CABD";
+		questionArray[9, 5] = "CBAD";
 		questionArray[9, 6] = "Correct Answer.";
 		questionArray[10, 0] = "Which of these numbers combinations informally means 'all the time' ?";
 		questionArray[10, 1] = "9/11";
@@ -767,7 +767,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray[410, 2] = "Magpie";
 		questionArray[410, 3] = "Spinball";
 		questionArray[410, 4] = "Kookaburra";
-		questionArray[410, 5] = "Myna";
+		questionArray[410, 5] = "Kookaburra";
 		questionArray[410, 6] = "Correct Answer.";
 		questionArray[411, 0] = "According to Hindu beliefss, while crossing which mountain range did rishi Agastya order it not to rise till he returned ?";
 		questionArray[411, 1] = "Himalaya";
@@ -872,7 +872,7 @@ public class QuestionAndAnswers : MonoBehaviour {
 		questionArray[501, 2] = "Malabar";
 		questionArray[501, 3] = "Amritsar";
 		questionArray[501, 4] = "Coromandel";
-		questionArray[501, 5] = "Konkan";
+		questionArray[501, 5] = "Malabar";
 		questionArray[501, 6] = "Correct Answer";
 		questionArray[502, 0] = "Who among these is widely regarded as the inventor of the air conditioner?";
 		questionArray[502, 1] = "Willis Carrier";

@@ -692,7 +692,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[221, 2] = "गधा";
         questionArray[221, 3] = "बकरा";
         questionArray[221, 4] = "ऊंट";
-        questionArray[221, 5] = "गधा";
+        questionArray[221, 5] = "बकरा";
         questionArray[221, 6] = "सही जवाब।";
 
         // Row 222: column 5 copies option 2, so the second choice is correct; column 6 is the bare
@@ -1383,7 +1383,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[522, 2] = "कल्याणकारी अर्थशास्त्र";
         questionArray[522, 3] = "मौद्रीक और राजकोषीय नीती";
         questionArray[522, 4] = "आर्थिक वीकास";
-        questionArray[522, 5] = "मौद्रीक और राजकोषीय नीती";
+        questionArray[522, 5] = "कल्याणकारी अर्थशास्त्र";
         questionArray[522, 6] = "सही जवाब। अमर्त्य सेन बांग्लादेश के मानद नागरीक थे। वह एक नास्तीक है।";
 
         // Row 523: column 5 repeats option 4, so the fourth choice is correct; column 6 is the
@@ -1526,7 +1526,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[613, 0] = "संयुक्त राष्ट्र ने कीस भोजन को 2016 में अंतरराष्ट्रीय वर्ष के रूप में अपनाया है  ?";
         questionArray[613, 1] = "बाजरा";
         questionArray[613, 2] = "दाल";
-        questionArray[613, 3] = "बाजरा";
+        questionArray[613, 3] = "चावल";
         questionArray[613, 4] = "जई";
         questionArray[613, 5] = "दाल";
         questionArray[613, 6] = "सही जवाब।";
@@ -2920,7 +2920,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[1217, 2] = "कर्सर ";
         questionArray[1217, 3] = "कौसर ";
         questionArray[1217, 4] = "पॉइंटर ";
-        questionArray[1217, 5] = "ब्लींकर ";
+        questionArray[1217, 5] = "कर्सर ";
         questionArray[1217, 6] = "सही जवाब।";
 
         // Row 1218: options 1 to 3 are decimal numbers kept as text; column 5 copies option 1, and

@@ -14,6 +14,9 @@ public class QuestionBankTests
         Assert.Equal("Kakori Conspiracy", bank.questionArray[1524, 5]);
 
         // Rows whose choices, question or stored answer did not fit one another.
+        Assert.Equal("CBAD", bank.questionArray[9, 5]);
+        Assert.Equal("Kookaburra", bank.questionArray[410, 5]);
+        Assert.Equal("Malabar", bank.questionArray[501, 5]);
         Assert.Equal("Bhutan", bank.questionArray[818, 5]);
         Assert.Equal("Debavratt", bank.questionArray[1205, 5]);
         Assert.EndsWith("?", bank.questionArray[1322, 0]);
@@ -31,6 +34,11 @@ public class QuestionBankTests
         Assert.Same(bank, QuestionAndAnswers1.instance);
         Assert.Equal("मीत्रों", bank.questionArray[1, 1]);
         Assert.Equal("बी डी सी ए", bank.questionArray[1524, 5]);
+
+        // Rows whose stored answer was a wrong choice.
+        Assert.Equal("बकरा", bank.questionArray[221, 5]);
+        Assert.Equal("कल्याणकारी अर्थशास्त्र", bank.questionArray[522, 5]);
+        Assert.Equal("कर्सर ", bank.questionArray[1217, 5]);
     }
 
     [Fact]
