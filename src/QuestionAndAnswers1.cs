@@ -686,7 +686,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[220, 5] = "गंगा";
         questionArray[220, 6] = "सही जवाब। ";
 
-        // Row 221: column 5 repeats option 2; column 6 holds only the marker.
+        // Row 221: column 5 repeats option 3; column 6 holds only the marker.
         questionArray[221, 0] = "जखरना,बारबरी, ओसमनाबदी, जमुनापरी कीस जानवर की वीभीन्न प्रजातीयां हैं ?";
         questionArray[221, 1] = "घोड़ा";
         questionArray[221, 2] = "गधा";
@@ -1377,7 +1377,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[521, 5] = "दआर्ट ऑफ लीवींग";
         questionArray[521, 6] = "सही जवाब। यह एक उल्लेखनीय आयोजन था, 156 देशों से 3.7 लाख लोगो ने इस भव्य समारोह में भाग लीया";
 
-        // Row 522: column 5 copies option 3; column 6 adds background.
+        // Row 522: column 5 copies option 2; column 6 adds background.
         questionArray[522, 0] = "उनके योगदान के लीए अर्थशास्त्र के कीस क्षेत्र में अमर्त्य सेन को नोबेल पुरस्कार से सम्मानीत कीया गया था ?";
         questionArray[522, 1] = "समष्टी अर्थशास्त्र वीश्लेषण";
         questionArray[522, 2] = "कल्याणकारी अर्थशास्त्र";
@@ -2914,7 +2914,7 @@ public partial class QuestionAndAnswers1 : MonoBehaviour
         questionArray[1216, 5] = "अग्नी";
         questionArray[1216, 6] = "सही जवाब।";
 
-        // Row 1217: every option ends with a space; column 5 copies option 1 with its space.
+        // Row 1217: every option ends with a space; column 5 copies option 2 with its space.
         questionArray[1217, 0] = "कंप्युटर पाठ में आपकी स्थिती कीस से दीखाई जाती है";
         questionArray[1217, 1] = "ब्लींकर ";
         questionArray[1217, 2] = "कर्सर ";
